@@ -1,5 +1,5 @@
-#:project ../001_CalreVioEnumerations
-#:project ../002_PblogEnumerations
+#:project ../CalreVio.Enumerations
+#:project ../Pblog.Enumerations
 #:property PublishAot=false
 
 // Usage: <enum's full name> <stored number or member name>; the assembly is named after the namespace.
