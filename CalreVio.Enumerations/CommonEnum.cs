@@ -8,8 +8,7 @@ namespace CalreVio.Enumerations
     /// </summary>
     public enum EncodeKind
     {
-        GB2312 = 1
-        ,
+        GB2312 = 1,
         Utf8 = 2
     }
     /// <summary>
@@ -18,10 +17,8 @@ namespace CalreVio.Enumerations
     /// </summary>
     public enum EnBillType : int
     {
-        StoreIn = 10
-        ,
-        StoreOut = 20
-        ,
+        StoreIn = 10,
+        StoreOut = 20,
         StoreBack = 30
     }
     public enum EnClassType : int
